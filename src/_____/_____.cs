@@ -121,7 +121,7 @@ namespace こよみさん
                     {
                         if (i == s.Length - 1 || s[i + 1] == '\n')
                         {
-                            sbAll.Append(sb.ToString());
+                            if (cc > 0) sbAll.Append(sb.ToString());
                             sb.Clear();
                             cc = 0; flagBlock = false;
                         }
@@ -157,6 +157,7 @@ namespace こよみさん
             string[] データ = Form1.読込基礎データ.Replace("\r\n", "\n").Split('\n');
 
             会話文外敬体 = 0; 会話文外常態 = 0;
+            色単語数 = 0;
 
             形容詞カウント(); 色用語カウント(); 私用語カウント();
 
@@ -192,7 +193,7 @@ namespace こよみさん
                     textLine = textLine.TrimStart(行頭禁則);            //行頭禁則
                     if (textLine == "") break;
                     j -= 原稿用紙行 - textLine.Length;
-                    下読みデータ[idx] = 下読みデータ[idx].Replace(textLine, "");
+                    下読みデータ[idx] = 下読みデータ[idx].Remove(下読みデータ[idx].IndexOf(textLine), textLine.Length);
                     原稿用紙換算行 += 1;
                 }
             }
