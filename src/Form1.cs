@@ -155,7 +155,7 @@ namespace こよみさん
                     表示richTextBox.Text = 下読み報告();
                     return;
                 case 253:
-                    表示richTextBox.Text = File.ReadAllText(Path.Combine(Application.StartupPath, "README.md"));
+                    表示richTextBox.Text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "README.md"));
                     return;
                 case 251: アドレス = 寄付アドレス; break;
                 case 252: アドレス = メールフォームアドレス; break;
