@@ -148,18 +148,21 @@ namespace こよみさん
 
         private void 表示(int タイプ)
         {
-            string アドレス = null;
+            string アドレス = null, 本文 = null;
             switch (タイプ)
             {
                 case 100:
-                    表示richTextBox.Text = 下読み報告();
-                    return;
+                    本文 = 下読み報告();
+                    break;
                 case 253:
-                    表示richTextBox.Text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "README.md"));
-                    return;
+                    本文 = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "README.md"));
+                    break;
                 case 251: アドレス = 寄付アドレス; break;
                 case 252: アドレス = メールフォームアドレス; break;
                 case 254: アドレス = Twitterアドレス; break;
+                default:
+                    本文 = 表示文字列(タイプ, 読込基礎データ);
+                    break;
             }
             if (アドレス != null)
             {
@@ -173,7 +176,6 @@ namespace こよみさん
                 }
                 return;
             }
-            string 本文 = 表示文字列(タイプ, 読込基礎データ);
             if (本文 == null) return;
             表示richTextBox.Text = 本文;
             表示richTextBox.SelectAll();

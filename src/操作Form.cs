@@ -27,9 +27,10 @@ namespace こよみさん
             if (ファイル貼り付けイベント == "貼り付け")
             {
                 ファイル貼り付けイベント = "";
-                if (Clipboard.GetText() != "")
+                string 貼り付け = Clipboard.GetText();
+                if (貼り付け != "")
                 {
-                    Form1.読込基礎データ = Clipboard.GetText();
+                    Form1.読込基礎データ = 貼り付け;
                     Form1.表示タイプ = 0;
                 }
             }
