@@ -92,7 +92,7 @@ namespace こよみさん.Tests
             起動();
             string ショートカット = Environment.GetFolderPath(Environment.SpecialFolder.SendTo) + "\\" + "こよみさん.exe.lnk";
             項目("送るメニューに登録").PerformClick();
-            Assert.Equal(Environment.CurrentDirectory + "\\こよみさん.exe", File.ReadAllText(ショートカット));
+            Assert.Equal(Application.StartupPath + "\\こよみさん.exe", File.ReadAllText(ショートカット));
             項目("送るメニューから解除").PerformClick();
             Assert.False(File.Exists(ショートカット));
         }

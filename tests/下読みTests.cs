@@ -37,6 +37,16 @@ namespace こよみさん.Tests
         }
 
         [Fact]
+        public void 数の合わないかっこは続いても一つずつ示され_形容詞は一度ずつ数える()
+        {
+            Form1.読込基礎データ = "「あ」い」う」\n「雨\n「風\n「晴れ」\n空は酷い色だった。\n";
+            Form1.下読み難度 = 4;
+            string 報告 = Form1.下読み報告();
+            Assert.Contains("【数の合わない「」】\nい」\nう」\n「雨\n「風\n\n", 報告);
+            Assert.Contains("形容詞数：1\n", 報告);
+        }
+
+        [Fact]
         public void 本文が無ければ零を報告する()
         {
             string 報告 = Form1.下読み報告();

@@ -427,7 +427,7 @@ namespace こよみさん
 	        string ショートカットファイル = System.Environment.GetFolderPath(Environment.SpecialFolder.SendTo) + "\\" + ファイル名 + ".lnk";
 	        IWshRuntimeLibrary.IWshShell wsh = new IWshRuntimeLibrary.WshShellClass();
 	        IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(ショートカットファイル);
-	        shortcut.TargetPath = System.Environment.CurrentDirectory + "\\" + ファイル名;
+	        shortcut.TargetPath = Application.StartupPath + "\\" + ファイル名;
 	        shortcut.Save();
         }
 

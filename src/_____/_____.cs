@@ -84,8 +84,8 @@ namespace こよみさん
                     if (cc > 0) { cc--; }
                     else
                     {
-                        if (flagBlock) { sbAll.AppendLine(sb.ToString()); }
-                        flagBlock = !flagBlock;
+                        if (flagBlock) { sbAll.AppendLine(sb.ToString()); sb.Clear(); }
+                        flagBlock = true;
                     }
                 }
                 if (s[i] == '\n' && flagBlock != false && i < s.Length - 1)
@@ -113,7 +113,7 @@ namespace こよみさん
                         {
                             sbAll.Append(sb.ToString());
                             sb.Clear();
-                            cc = 0; flagBlock = false;
+                            cc = 0;
                         }
                         else { cc++; }
                     }
@@ -300,7 +300,6 @@ namespace こよみさん
             形容詞数 += CountString(Form1.読込基礎データ, "寒け");
             形容詞数 += CountString(Form1.読込基礎データ, "寒く");
             形容詞数 += CountString(Form1.読込基礎データ, "冷た");
-            形容詞数 += CountString(Form1.読込基礎データ, "難し");
             形容詞数 += CountString(Form1.読込基礎データ, "易し");
             形容詞数 += CountString(Form1.読込基礎データ, "高い");
             形容詞数 += CountString(Form1.読込基礎データ, "高か");
@@ -464,7 +463,6 @@ namespace こよみさん
             形容詞数 += CountString(Form1.読込基礎データ, "汚か");
             形容詞数 += CountString(Form1.読込基礎データ, "汚く");
             形容詞数 += CountString(Form1.読込基礎データ, "汚け");
-            形容詞数 += CountString(Form1.読込基礎データ, "嬉し");
             形容詞数 += CountString(Form1.読込基礎データ, "悲し");
             形容詞数 += CountString(Form1.読込基礎データ, "恥ずか");
             形容詞数 += CountString(Form1.読込基礎データ, "可愛");
@@ -500,21 +498,11 @@ namespace こよみさん
             形容詞数 += CountString(Form1.読込基礎データ, "拙け");
             形容詞数 += CountString(Form1.読込基礎データ, "不味");
             形容詞数 += CountString(Form1.読込基礎データ, "つまらな");
-            形容詞数 += CountString(Form1.読込基礎データ, "細か");
             形容詞数 += CountString(Form1.読込基礎データ, "濃い");
             形容詞数 += CountString(Form1.読込基礎データ, "濃か");
             形容詞数 += CountString(Form1.読込基礎データ, "濃く");
             形容詞数 += CountString(Form1.読込基礎データ, "濃け");
-            形容詞数 += CountString(Form1.読込基礎データ, "酷い");
-            形容詞数 += CountString(Form1.読込基礎データ, "酷か");
-            形容詞数 += CountString(Form1.読込基礎データ, "酷く");
-            形容詞数 += CountString(Form1.読込基礎データ, "酷け");
-            形容詞数 += CountString(Form1.読込基礎データ, "怖い");
-            形容詞数 += CountString(Form1.読込基礎データ, "怖か");
-            形容詞数 += CountString(Form1.読込基礎データ, "怖く");
-            形容詞数 += CountString(Form1.読込基礎データ, "怖け");
             形容詞数 += CountString(Form1.読込基礎データ, "厳し");
-            形容詞数 += CountString(Form1.読込基礎データ, "美し");
             形容詞数 += CountString(Form1.読込基礎データ, "ハンサムな");
             形容詞数 += CountString(Form1.読込基礎データ, "綺麗");
             形容詞数 += CountString(Form1.読込基礎データ, "静か");
