@@ -248,6 +248,9 @@ namespace こよみさん
         {
             if ((e.Button & MouseButtons.Left) == MouseButtons.Left)
             {
+                //操作パネルも一緒に動かし、マウスの位置をパネルの上で測り続ける
+                this.Left += e.X - this.mousePoint.X;
+                this.Top += e.Y - this.mousePoint.Y;
                 Form1.Form1Instance.Left += e.X - this.mousePoint.X;
                 Form1.Form1Instance.Top += e.Y - this.mousePoint.Y;
             }

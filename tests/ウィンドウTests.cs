@@ -78,12 +78,13 @@ namespace こよみさん.Tests
             待つ();
             Assert.True(シンプル.Visible);
 
-            Point 前 = メイン.Location;
+            Point 前 = メイン.Location, パネル前 = シンプル.Location;
             MethodInfo 押す = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
             MethodInfo 動かす = typeof(Control).GetMethod("OnMouseMove", BindingFlags.NonPublic | BindingFlags.Instance);
             押す.Invoke(シンプル, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0) });
             動かす.Invoke(シンプル, new object[] { new MouseEventArgs(MouseButtons.Left, 0, 40, 30, 0) });
             Assert.Equal(new Point(前.X + 30, 前.Y + 20), メイン.Location);
+            Assert.Equal(new Point(パネル前.X + 30, パネル前.Y + 20), シンプル.Location);
         }
 
         [Fact]
