@@ -27,14 +27,14 @@ namespace こよみさん
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.終了QToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.オプションToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.解析難度ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.甘口ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.中辛ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.辛口ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.激辛ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.中学生以下ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.自由単語ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.自由単語ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.除外単語登録ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.動作ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.テキストToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -45,22 +45,22 @@ namespace こよみさん
             this.漢字抜出しToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.常用漢字外ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator10 = new System.Windows.Forms.ToolStripSeparator();
-            this.改行詰めToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.改行詰めToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.仮名拡大ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.仮名縮小ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.縦書きToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.改行設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.句点改行ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.読点改行ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.改行ToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.改行ToolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
-            this.改行ToolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
-            this.改行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.改行ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.改行ToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.句点改行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.読点改行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ビックリ改行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.はてな改行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.台詞改行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.かっこ改行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.沈黙改行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.余韻改行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.改行開始ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.氏名漢字ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.氏名漢字ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.全体設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.最前面表示ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ウィンドウ位置を自動調整ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -75,11 +75,11 @@ namespace こよみさん
             this.外部ツールToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.外部ツール設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
-            this.外部3ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.外部ツール無しToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.検索ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.その他ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.アンケートToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.寄付ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.メールフォームToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.readMeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.twitterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.メニューバー用timer = new System.Windows.Forms.Timer(this.components);
@@ -99,8 +99,8 @@ namespace こよみさん
             this.外部ツールToolStripMenuItem,
             this.検索ToolStripMenuItem,
             this.その他ToolStripMenuItem,
-            this.toolStripMenuItem1,
-            this.アンケートToolStripMenuItem,
+            this.寄付ToolStripMenuItem,
+            this.メールフォームToolStripMenuItem,
             this.toolStripMenuItemチュートリアル,
             this.readMeToolStripMenuItem,
             this.twitterToolStripMenuItem});
@@ -180,25 +180,25 @@ namespace こよみさん
             // オプションToolStripMenuItem
             // 
             this.オプションToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem2,
-            this.自由単語ToolStripMenuItem1,
+            this.解析難度ToolStripMenuItem,
+            this.自由単語ToolStripMenuItem,
             this.除外単語登録ToolStripMenuItem});
             this.オプションToolStripMenuItem.Name = "オプションToolStripMenuItem";
             this.オプションToolStripMenuItem.Size = new System.Drawing.Size(60, 24);
             this.オプションToolStripMenuItem.Text = "オプション";
             // 
-            // toolStripMenuItem2
+            // 解析難度ToolStripMenuItem
             // 
-            this.toolStripMenuItem2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.解析難度ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.甘口ToolStripMenuItem,
             this.中辛ToolStripMenuItem,
             this.辛口ToolStripMenuItem,
             this.激辛ToolStripMenuItem,
             this.toolStripSeparator5,
             this.中学生以下ToolStripMenuItem});
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(148, 22);
-            this.toolStripMenuItem2.Text = "解析難度";
+            this.解析難度ToolStripMenuItem.Name = "解析難度ToolStripMenuItem";
+            this.解析難度ToolStripMenuItem.Size = new System.Drawing.Size(148, 22);
+            this.解析難度ToolStripMenuItem.Text = "解析難度";
             // 
             // 甘口ToolStripMenuItem
             // 
@@ -240,12 +240,12 @@ namespace こよみさん
             this.中学生以下ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
             this.中学生以下ToolStripMenuItem.Text = "中学生用";
             // 
-            // 自由単語ToolStripMenuItem1
+            // 自由単語ToolStripMenuItem
             // 
-            this.自由単語ToolStripMenuItem1.Name = "自由単語ToolStripMenuItem1";
-            this.自由単語ToolStripMenuItem1.Size = new System.Drawing.Size(148, 22);
-            this.自由単語ToolStripMenuItem1.Text = "自由単語...";
-            this.自由単語ToolStripMenuItem1.Click += new System.EventHandler(this.自由単語ToolStripMenuItem_Click);
+            this.自由単語ToolStripMenuItem.Name = "自由単語ToolStripMenuItem";
+            this.自由単語ToolStripMenuItem.Size = new System.Drawing.Size(148, 22);
+            this.自由単語ToolStripMenuItem.Text = "自由単語...";
+            this.自由単語ToolStripMenuItem.Click += new System.EventHandler(this.自由単語ToolStripMenuItem_Click);
             // 
             // 除外単語登録ToolStripMenuItem
             // 
@@ -259,7 +259,7 @@ namespace こよみさん
             this.動作ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.テキストToolStripMenuItem,
             this.改行設定ToolStripMenuItem,
-            this.氏名漢字ToolStripMenuItem1});
+            this.氏名漢字ToolStripMenuItem});
             this.動作ToolStripMenuItem.Name = "動作ToolStripMenuItem";
             this.動作ToolStripMenuItem.Size = new System.Drawing.Size(41, 24);
             this.動作ToolStripMenuItem.Text = "動作";
@@ -274,7 +274,7 @@ namespace こよみさん
             this.漢字抜出しToolStripMenuItem,
             this.常用漢字外ToolStripMenuItem,
             this.toolStripSeparator10,
-            this.改行詰めToolStripMenuItem1,
+            this.改行詰めToolStripMenuItem,
             this.仮名拡大ToolStripMenuItem,
             this.仮名縮小ToolStripMenuItem,
             this.縦書きToolStripMenuItem});
@@ -327,12 +327,12 @@ namespace こよみさん
             this.toolStripSeparator10.Name = "toolStripSeparator10";
             this.toolStripSeparator10.Size = new System.Drawing.Size(127, 6);
             // 
-            // 改行詰めToolStripMenuItem1
+            // 改行詰めToolStripMenuItem
             // 
-            this.改行詰めToolStripMenuItem1.Name = "改行詰めToolStripMenuItem1";
-            this.改行詰めToolStripMenuItem1.Size = new System.Drawing.Size(130, 22);
-            this.改行詰めToolStripMenuItem1.Text = "改行詰め";
-            this.改行詰めToolStripMenuItem1.Click += new System.EventHandler(this.改行詰めToolStripMenuItem1_Click);
+            this.改行詰めToolStripMenuItem.Name = "改行詰めToolStripMenuItem";
+            this.改行詰めToolStripMenuItem.Size = new System.Drawing.Size(130, 22);
+            this.改行詰めToolStripMenuItem.Text = "改行詰め";
+            this.改行詰めToolStripMenuItem.Click += new System.EventHandler(this.改行詰めToolStripMenuItem_Click);
             // 
             // 仮名拡大ToolStripMenuItem
             // 
@@ -358,77 +358,77 @@ namespace こよみさん
             // 改行設定ToolStripMenuItem
             // 
             this.改行設定ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.句点改行ToolStripMenuItem1,
-            this.読点改行ToolStripMenuItem1,
-            this.改行ToolStripMenuItem3,
-            this.改行ToolStripMenuItem4,
-            this.改行ToolStripMenuItem5,
-            this.改行ToolStripMenuItem,
-            this.改行ToolStripMenuItem1,
-            this.改行ToolStripMenuItem2,
+            this.句点改行ToolStripMenuItem,
+            this.読点改行ToolStripMenuItem,
+            this.ビックリ改行ToolStripMenuItem,
+            this.はてな改行ToolStripMenuItem,
+            this.台詞改行ToolStripMenuItem,
+            this.かっこ改行ToolStripMenuItem,
+            this.沈黙改行ToolStripMenuItem,
+            this.余韻改行ToolStripMenuItem,
             this.toolStripSeparator4,
             this.改行開始ToolStripMenuItem});
             this.改行設定ToolStripMenuItem.Name = "改行設定ToolStripMenuItem";
             this.改行設定ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.改行設定ToolStripMenuItem.Text = "改行設定";
             this.改行設定ToolStripMenuItem.Visible = false;
-            this.改行設定ToolStripMenuItem.DropDownOpened += new System.EventHandler(this.改行設定ToolStripMenuItem_DropDownOpened_1);
+            this.改行設定ToolStripMenuItem.DropDownOpened += new System.EventHandler(this.改行設定ToolStripMenuItem_DropDownOpened);
             // 
-            // 句点改行ToolStripMenuItem1
+            // 句点改行ToolStripMenuItem
             // 
-            this.句点改行ToolStripMenuItem1.Name = "句点改行ToolStripMenuItem1";
-            this.句点改行ToolStripMenuItem1.Size = new System.Drawing.Size(118, 22);
-            this.句点改行ToolStripMenuItem1.Text = "句点改行";
-            this.句点改行ToolStripMenuItem1.Click += new System.EventHandler(this.句点改行ToolStripMenuItem1_Click);
+            this.句点改行ToolStripMenuItem.Name = "句点改行ToolStripMenuItem";
+            this.句点改行ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            this.句点改行ToolStripMenuItem.Text = "句点改行";
+            this.句点改行ToolStripMenuItem.Click += new System.EventHandler(this.句点改行ToolStripMenuItem_Click);
             // 
-            // 読点改行ToolStripMenuItem1
+            // 読点改行ToolStripMenuItem
             // 
-            this.読点改行ToolStripMenuItem1.Name = "読点改行ToolStripMenuItem1";
-            this.読点改行ToolStripMenuItem1.Size = new System.Drawing.Size(118, 22);
-            this.読点改行ToolStripMenuItem1.Text = "読点改行";
-            this.読点改行ToolStripMenuItem1.Click += new System.EventHandler(this.読点改行ToolStripMenuItem1_Click);
+            this.読点改行ToolStripMenuItem.Name = "読点改行ToolStripMenuItem";
+            this.読点改行ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            this.読点改行ToolStripMenuItem.Text = "読点改行";
+            this.読点改行ToolStripMenuItem.Click += new System.EventHandler(this.読点改行ToolStripMenuItem_Click);
             // 
-            // 改行ToolStripMenuItem3
+            // ビックリ改行ToolStripMenuItem
             // 
-            this.改行ToolStripMenuItem3.Name = "改行ToolStripMenuItem3";
-            this.改行ToolStripMenuItem3.Size = new System.Drawing.Size(118, 22);
-            this.改行ToolStripMenuItem3.Text = "！\u3000改行";
-            this.改行ToolStripMenuItem3.Click += new System.EventHandler(this.改行ToolStripMenuItem3_Click);
+            this.ビックリ改行ToolStripMenuItem.Name = "ビックリ改行ToolStripMenuItem";
+            this.ビックリ改行ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            this.ビックリ改行ToolStripMenuItem.Text = "！\u3000改行";
+            this.ビックリ改行ToolStripMenuItem.Click += new System.EventHandler(this.ビックリ改行ToolStripMenuItem_Click);
             // 
-            // 改行ToolStripMenuItem4
+            // はてな改行ToolStripMenuItem
             // 
-            this.改行ToolStripMenuItem4.Name = "改行ToolStripMenuItem4";
-            this.改行ToolStripMenuItem4.Size = new System.Drawing.Size(118, 22);
-            this.改行ToolStripMenuItem4.Text = "？\u3000改行";
-            this.改行ToolStripMenuItem4.Click += new System.EventHandler(this.改行ToolStripMenuItem4_Click);
+            this.はてな改行ToolStripMenuItem.Name = "はてな改行ToolStripMenuItem";
+            this.はてな改行ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            this.はてな改行ToolStripMenuItem.Text = "？\u3000改行";
+            this.はてな改行ToolStripMenuItem.Click += new System.EventHandler(this.はてな改行ToolStripMenuItem_Click);
             // 
-            // 改行ToolStripMenuItem5
+            // 台詞改行ToolStripMenuItem
             // 
-            this.改行ToolStripMenuItem5.Name = "改行ToolStripMenuItem5";
-            this.改行ToolStripMenuItem5.Size = new System.Drawing.Size(118, 22);
-            this.改行ToolStripMenuItem5.Text = "「」\u3000改行";
-            this.改行ToolStripMenuItem5.Click += new System.EventHandler(this.改行ToolStripMenuItem5_Click);
+            this.台詞改行ToolStripMenuItem.Name = "台詞改行ToolStripMenuItem";
+            this.台詞改行ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            this.台詞改行ToolStripMenuItem.Text = "「」\u3000改行";
+            this.台詞改行ToolStripMenuItem.Click += new System.EventHandler(this.台詞改行ToolStripMenuItem_Click);
             // 
-            // 改行ToolStripMenuItem
+            // かっこ改行ToolStripMenuItem
             // 
-            this.改行ToolStripMenuItem.Name = "改行ToolStripMenuItem";
-            this.改行ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
-            this.改行ToolStripMenuItem.Text = "（）\u3000改行";
-            this.改行ToolStripMenuItem.Click += new System.EventHandler(this.改行ToolStripMenuItem_Click);
+            this.かっこ改行ToolStripMenuItem.Name = "かっこ改行ToolStripMenuItem";
+            this.かっこ改行ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            this.かっこ改行ToolStripMenuItem.Text = "（）\u3000改行";
+            this.かっこ改行ToolStripMenuItem.Click += new System.EventHandler(this.かっこ改行ToolStripMenuItem_Click);
             // 
-            // 改行ToolStripMenuItem1
+            // 沈黙改行ToolStripMenuItem
             // 
-            this.改行ToolStripMenuItem1.Name = "改行ToolStripMenuItem1";
-            this.改行ToolStripMenuItem1.Size = new System.Drawing.Size(118, 22);
-            this.改行ToolStripMenuItem1.Text = "……改行";
-            this.改行ToolStripMenuItem1.Click += new System.EventHandler(this.改行ToolStripMenuItem1_Click);
+            this.沈黙改行ToolStripMenuItem.Name = "沈黙改行ToolStripMenuItem";
+            this.沈黙改行ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            this.沈黙改行ToolStripMenuItem.Text = "……改行";
+            this.沈黙改行ToolStripMenuItem.Click += new System.EventHandler(this.沈黙改行ToolStripMenuItem_Click);
             // 
-            // 改行ToolStripMenuItem2
+            // 余韻改行ToolStripMenuItem
             // 
-            this.改行ToolStripMenuItem2.Name = "改行ToolStripMenuItem2";
-            this.改行ToolStripMenuItem2.Size = new System.Drawing.Size(118, 22);
-            this.改行ToolStripMenuItem2.Text = "――改行";
-            this.改行ToolStripMenuItem2.Click += new System.EventHandler(this.改行ToolStripMenuItem2_Click);
+            this.余韻改行ToolStripMenuItem.Name = "余韻改行ToolStripMenuItem";
+            this.余韻改行ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            this.余韻改行ToolStripMenuItem.Text = "――改行";
+            this.余韻改行ToolStripMenuItem.Click += new System.EventHandler(this.余韻改行ToolStripMenuItem_Click);
             // 
             // toolStripSeparator4
             // 
@@ -442,12 +442,12 @@ namespace こよみさん
             this.改行開始ToolStripMenuItem.Text = "改行開始";
             this.改行開始ToolStripMenuItem.Click += new System.EventHandler(this.改行開始ToolStripMenuItem_Click);
             // 
-            // 氏名漢字ToolStripMenuItem1
+            // 氏名漢字ToolStripMenuItem
             // 
-            this.氏名漢字ToolStripMenuItem1.Name = "氏名漢字ToolStripMenuItem1";
-            this.氏名漢字ToolStripMenuItem1.Size = new System.Drawing.Size(136, 22);
-            this.氏名漢字ToolStripMenuItem1.Text = "人名用漢字...";
-            this.氏名漢字ToolStripMenuItem1.Click += new System.EventHandler(this.氏名漢字ToolStripMenuItem1_Click);
+            this.氏名漢字ToolStripMenuItem.Name = "氏名漢字ToolStripMenuItem";
+            this.氏名漢字ToolStripMenuItem.Size = new System.Drawing.Size(136, 22);
+            this.氏名漢字ToolStripMenuItem.Text = "人名用漢字...";
+            this.氏名漢字ToolStripMenuItem.Click += new System.EventHandler(this.氏名漢字ToolStripMenuItem_Click);
             // 
             // 全体設定ToolStripMenuItem
             // 
@@ -539,7 +539,7 @@ namespace こよみさん
             this.外部ツールToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.外部ツール設定ToolStripMenuItem,
             this.toolStripSeparator7,
-            this.外部3ToolStripMenuItem});
+            this.外部ツール無しToolStripMenuItem});
             this.外部ツールToolStripMenuItem.Name = "外部ツールToolStripMenuItem";
             this.外部ツールToolStripMenuItem.Size = new System.Drawing.Size(76, 24);
             this.外部ツールToolStripMenuItem.Text = "外部ツール...";
@@ -558,11 +558,11 @@ namespace こよみさん
             this.toolStripSeparator7.Name = "toolStripSeparator7";
             this.toolStripSeparator7.Size = new System.Drawing.Size(150, 6);
             // 
-            // 外部3ToolStripMenuItem
+            // 外部ツール無しToolStripMenuItem
             // 
-            this.外部3ToolStripMenuItem.Name = "外部3ToolStripMenuItem";
-            this.外部3ToolStripMenuItem.Size = new System.Drawing.Size(153, 22);
-            this.外部3ToolStripMenuItem.Text = "無し";
+            this.外部ツール無しToolStripMenuItem.Name = "外部ツール無しToolStripMenuItem";
+            this.外部ツール無しToolStripMenuItem.Size = new System.Drawing.Size(153, 22);
+            this.外部ツール無しToolStripMenuItem.Text = "無し";
             // 
             // 検索ToolStripMenuItem
             // 
@@ -580,21 +580,21 @@ namespace こよみさん
             this.その他ToolStripMenuItem.Visible = false;
             this.その他ToolStripMenuItem.Click += new System.EventHandler(this.その他ToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // 寄付ToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(41, 24);
-            this.toolStripMenuItem1.Text = "寄付";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.寄付ToolStripMenuItem.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.寄付ToolStripMenuItem.Name = "寄付ToolStripMenuItem";
+            this.寄付ToolStripMenuItem.Size = new System.Drawing.Size(41, 24);
+            this.寄付ToolStripMenuItem.Text = "寄付";
+            this.寄付ToolStripMenuItem.Click += new System.EventHandler(this.寄付ToolStripMenuItem_Click);
             // 
-            // アンケートToolStripMenuItem
+            // メールフォームToolStripMenuItem
             // 
-            this.アンケートToolStripMenuItem.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.アンケートToolStripMenuItem.Name = "アンケートToolStripMenuItem";
-            this.アンケートToolStripMenuItem.Size = new System.Drawing.Size(81, 24);
-            this.アンケートToolStripMenuItem.Text = "メールフォーム";
-            this.アンケートToolStripMenuItem.Click += new System.EventHandler(this.アンケートToolStripMenuItem_Click);
+            this.メールフォームToolStripMenuItem.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.メールフォームToolStripMenuItem.Name = "メールフォームToolStripMenuItem";
+            this.メールフォームToolStripMenuItem.Size = new System.Drawing.Size(81, 24);
+            this.メールフォームToolStripMenuItem.Text = "メールフォーム";
+            this.メールフォームToolStripMenuItem.Click += new System.EventHandler(this.メールフォームToolStripMenuItem_Click);
             // 
             // readMeToolStripMenuItem
             // 
@@ -659,11 +659,11 @@ namespace こよみさん
         private System.Windows.Forms.ToolStripMenuItem 外部ツールToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 外部ツール設定ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
-        private System.Windows.Forms.ToolStripMenuItem 外部3ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 外部ツール無しToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 検索ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem その他ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem アンケートToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 寄付ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem メールフォームToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem readMeToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
         private System.Windows.Forms.Timer メニューバー用timer;
@@ -674,14 +674,14 @@ namespace こよみさん
         private System.Windows.Forms.ToolStripMenuItem 送るメニューから解除ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem twitterToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem オプションToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem 解析難度ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 甘口ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 中辛ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 辛口ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 激辛ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripMenuItem 中学生以下ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 自由単語ToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 自由単語ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 除外単語登録ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 動作ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem テキストToolStripMenuItem;
@@ -692,20 +692,20 @@ namespace こよみさん
         private System.Windows.Forms.ToolStripMenuItem 漢字抜出しToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 常用漢字外ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
-        private System.Windows.Forms.ToolStripMenuItem 改行詰めToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 改行詰めToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 仮名拡大ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 仮名縮小ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 縦書きToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 改行設定ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 句点改行ToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem 読点改行ToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem 改行ToolStripMenuItem3;
-        private System.Windows.Forms.ToolStripMenuItem 改行ToolStripMenuItem4;
-        private System.Windows.Forms.ToolStripMenuItem 改行ToolStripMenuItem5;
-        private System.Windows.Forms.ToolStripMenuItem 改行ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 改行ToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem 改行ToolStripMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem 氏名漢字ToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 句点改行ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 読点改行ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ビックリ改行ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem はてな改行ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 台詞改行ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem かっこ改行ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 沈黙改行ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 余韻改行ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 氏名漢字ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ミニモード切替ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem シンプルモードを使うToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;

@@ -28,11 +28,11 @@ namespace こよみさん
             {
                 StreamReader sr;
                 sr = new StreamReader(パス, Encoding.Default);
-                string[] ファイル履歴リスト = sr.ReadToEnd().ToString().Replace("\r", "").Split('\n');
+                string[] 履歴行 = sr.ReadToEnd().Replace("\r", "").Split('\n');
                 sr.Close();
-                for (int i = 0; i < ファイル履歴リスト.Length; i++)
+                for (int i = 0; i < 履歴行.Length; i++)
                 {
-                    if (ファイル履歴リスト[i].Length > 0) トップメニューForm.ファイル履歴リスト.Add(ファイル履歴リスト[i]);
+                    if (履歴行[i].Length > 0) トップメニューForm.ファイル履歴リスト.Add(履歴行[i]);
                 }
             }
             //外部ツール更新
@@ -41,14 +41,14 @@ namespace こよみさん
             {
                 StreamReader sr;
                 sr = new StreamReader(パス, Encoding.Default);
-                string[] 外部ツール更新 = sr.ReadToEnd().ToString().Replace("\r", "").Split('\n');
+                string[] 外部ツール行 = sr.ReadToEnd().Replace("\r", "").Split('\n');
                 sr.Close();
-                for (int i = 0; i < 外部ツール更新.Length; i += 2)
+                for (int i = 0; i < 外部ツール行.Length; i += 2)
                 {
-                    if (外部ツール更新[i].Length > 0)
+                    if (外部ツール行[i].Length > 0)
                     {
-                        トップメニューForm.外部ツールリスト.Add(外部ツール更新[i]);
-                        トップメニューForm.外部ツールアドレスリスト.Add(外部ツール更新[i + 1]);
+                        トップメニューForm.外部ツールリスト.Add(外部ツール行[i]);
+                        トップメニューForm.外部ツールアドレスリスト.Add(外部ツール行[i + 1]);
                     }
                 }
                 外部ツール更新イベント();
@@ -129,7 +129,7 @@ namespace こよみさん
             Form1.表示タイプ = 1;
         }
 
-        private void 改行詰めToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void 改行詰めToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form1.表示タイプ = 7;
         }
@@ -179,45 +179,45 @@ namespace こよみさん
 
         }
 
-        private void 句点改行ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void 句点改行ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            操作Form.改行選択[0] = !句点改行ToolStripMenuItem1.Checked;
+            操作Form.改行選択[0] = !句点改行ToolStripMenuItem.Checked;
         }
 
 
-        private void 読点改行ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void 読点改行ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            操作Form.改行選択[1] = !読点改行ToolStripMenuItem1.Checked;
+            操作Form.改行選択[1] = !読点改行ToolStripMenuItem.Checked;
         }
 
-        private void 改行ToolStripMenuItem3_Click(object sender, EventArgs e)
+        private void ビックリ改行ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            操作Form.改行選択[2] = !改行ToolStripMenuItem3.Checked;
+            操作Form.改行選択[2] = !ビックリ改行ToolStripMenuItem.Checked;
         }
 
-        private void 改行ToolStripMenuItem4_Click(object sender, EventArgs e)
+        private void はてな改行ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            操作Form.改行選択[3] = !改行ToolStripMenuItem4.Checked;
+            操作Form.改行選択[3] = !はてな改行ToolStripMenuItem.Checked;
         }
 
-        private void 改行ToolStripMenuItem5_Click(object sender, EventArgs e)
+        private void 台詞改行ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            操作Form.改行選択[4] = !改行ToolStripMenuItem5.Checked;
+            操作Form.改行選択[4] = !台詞改行ToolStripMenuItem.Checked;
         }
 
-        private void 改行ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void かっこ改行ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            操作Form.改行選択[5] = !改行ToolStripMenuItem.Checked;
+            操作Form.改行選択[5] = !かっこ改行ToolStripMenuItem.Checked;
         }
 
-        private void 改行ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void 沈黙改行ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            操作Form.改行選択[6] = !改行ToolStripMenuItem1.Checked;
+            操作Form.改行選択[6] = !沈黙改行ToolStripMenuItem.Checked;
         }
 
-        private void 改行ToolStripMenuItem2_Click(object sender, EventArgs e)
+        private void 余韻改行ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            操作Form.改行選択[7] = !改行ToolStripMenuItem2.Checked;
+            操作Form.改行選択[7] = !余韻改行ToolStripMenuItem.Checked;
         }
 
         private void 最前面表示ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -257,35 +257,23 @@ namespace こよみさん
             Form1.表示タイプ = 253;
         }
 
-        private void アンケートToolStripMenuItem_Click(object sender, EventArgs e)
+        private void メールフォームToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form1.表示タイプ = 252;
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void 寄付ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form1.表示タイプ = 251;
         }
 
-        private void 改行設定ToolStripMenuItem_DropDownOpened(object sender, EventArgs e)
-        {
-            //メニューの初期設定
-            句点改行ToolStripMenuItem1.Checked = 操作Form.改行選択[0];
-            読点改行ToolStripMenuItem1.Checked = 操作Form.改行選択[1];
-            改行ToolStripMenuItem3.Checked = 操作Form.改行選択[2];
-            改行ToolStripMenuItem4.Checked = 操作Form.改行選択[3];
-            改行ToolStripMenuItem5.Checked = 操作Form.改行選択[4];
-            改行ToolStripMenuItem.Checked = 操作Form.改行選択[5];
-            改行ToolStripMenuItem1.Checked = 操作Form.改行選択[6];
-            改行ToolStripMenuItem2.Checked = 操作Form.改行選択[7];
-        }
         private void 外部ツール更新イベント()
         {
             外部ツールToolStripMenuItem.DropDownItems.Clear();
-            ToolStripMenuItem 履歴 = new ToolStripMenuItem();
-            履歴.Text = "外部ツール設定";
-            履歴.Click += new System.EventHandler(this.外部ツール設定ToolStripMenuItem_Click);
-            外部ツールToolStripMenuItem.DropDownItems.Add(履歴);
+            ToolStripMenuItem 外部ツール設定_Item = new ToolStripMenuItem();
+            外部ツール設定_Item.Text = "外部ツール設定";
+            外部ツール設定_Item.Click += new System.EventHandler(this.外部ツール設定ToolStripMenuItem_Click);
+            外部ツールToolStripMenuItem.DropDownItems.Add(外部ツール設定_Item);
             外部ツールToolStripMenuItem.DropDownItems.Add(new ToolStripSeparator());
             for (int i = 0; i < 外部ツールリスト.Count; i++)
             {
@@ -410,7 +398,7 @@ namespace こよみさん
             Form1.メインフォームイベント = "画面サイズを元に戻す";
         }
 
-        private void 氏名漢字ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void 氏名漢字ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form1.メインフォームイベント = "氏名漢字判断";
         }
@@ -487,17 +475,17 @@ namespace こよみさん
             Form1.メインフォームイベント = "チュートリアル開始";
         }
 
-        private void 改行設定ToolStripMenuItem_DropDownOpened_1(object sender, EventArgs e)
+        private void 改行設定ToolStripMenuItem_DropDownOpened(object sender, EventArgs e)
         {
             //メニューの初期設定
-            句点改行ToolStripMenuItem1.Checked = 操作Form.改行選択[0];
-            読点改行ToolStripMenuItem1.Checked = 操作Form.改行選択[1];
-            改行ToolStripMenuItem3.Checked = 操作Form.改行選択[2];
-            改行ToolStripMenuItem4.Checked = 操作Form.改行選択[3];
-            改行ToolStripMenuItem5.Checked = 操作Form.改行選択[4];
-            改行ToolStripMenuItem.Checked = 操作Form.改行選択[5];
-            改行ToolStripMenuItem1.Checked = 操作Form.改行選択[6];
-            改行ToolStripMenuItem2.Checked = 操作Form.改行選択[7];
+            句点改行ToolStripMenuItem.Checked = 操作Form.改行選択[0];
+            読点改行ToolStripMenuItem.Checked = 操作Form.改行選択[1];
+            ビックリ改行ToolStripMenuItem.Checked = 操作Form.改行選択[2];
+            はてな改行ToolStripMenuItem.Checked = 操作Form.改行選択[3];
+            台詞改行ToolStripMenuItem.Checked = 操作Form.改行選択[4];
+            かっこ改行ToolStripMenuItem.Checked = 操作Form.改行選択[5];
+            沈黙改行ToolStripMenuItem.Checked = 操作Form.改行選択[6];
+            余韻改行ToolStripMenuItem.Checked = 操作Form.改行選択[7];
         }
 
      }
