@@ -189,7 +189,7 @@ namespace こよみさん
             操作Form.改行選択[7] = 余韻checkBox.Checked;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void 全選択button_Click(object sender, EventArgs e)
         {
             for (int i= 0; i < 操作Form.改行選択.Length;i++)
             {
@@ -199,7 +199,7 @@ namespace こよみさん
             
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void 全解除button_Click(object sender, EventArgs e)
         {
             for (int i= 0; i < 操作Form.改行選択.Length;i++)
             {
@@ -236,7 +236,7 @@ namespace こよみさん
 
 
 
-        private void 操作Form_MouseDown(object sender, MouseEventArgs e)
+        private void シンプル操作Form_MouseDown(object sender, MouseEventArgs e)
         {
             if ((e.Button & MouseButtons.Left) == MouseButtons.Left)
             {
@@ -244,7 +244,7 @@ namespace こよみさん
             }
         }
 
-        private void 操作Form_MouseMove(object sender, MouseEventArgs e)
+        private void シンプル操作Form_MouseMove(object sender, MouseEventArgs e)
         {
             if ((e.Button & MouseButtons.Left) == MouseButtons.Left)
             {
@@ -290,8 +290,8 @@ namespace こよみさん
             this.閉じるbutton = new System.Windows.Forms.Button();
             this.改行設定開示button = new System.Windows.Forms.Button();
             this.改行設定panel = new System.Windows.Forms.Panel();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.全解除button = new System.Windows.Forms.Button();
+            this.全選択button = new System.Windows.Forms.Button();
             this.余韻checkBox = new System.Windows.Forms.CheckBox();
             this.沈黙checkBox = new System.Windows.Forms.CheckBox();
             this.かっこcheckBox = new System.Windows.Forms.CheckBox();
@@ -303,8 +303,8 @@ namespace こよみさん
             this.改行選択timer = new System.Windows.Forms.Timer(this.components);
             this.timer = new System.Windows.Forms.Timer(this.components);
             this.テキスト存在済みエリアpanel = new System.Windows.Forms.Panel();
-            this.テキスト開くbutton2 = new System.Windows.Forms.Button();
-            this.テキスト貼り付けbutton2 = new System.Windows.Forms.Button();
+            this.テキスト開くbutton = new System.Windows.Forms.Button();
+            this.テキスト貼り付けbutton = new System.Windows.Forms.Button();
             this.改行設定panel.SuspendLayout();
             this.テキスト存在済みエリアpanel.SuspendLayout();
             this.SuspendLayout();
@@ -374,8 +374,8 @@ namespace こよみさん
             // 改行設定panel
             // 
             this.改行設定panel.BackColor = System.Drawing.SystemColors.Control;
-            this.改行設定panel.Controls.Add(this.button2);
-            this.改行設定panel.Controls.Add(this.button1);
+            this.改行設定panel.Controls.Add(this.全解除button);
+            this.改行設定panel.Controls.Add(this.全選択button);
             this.改行設定panel.Controls.Add(this.余韻checkBox);
             this.改行設定panel.Controls.Add(this.沈黙checkBox);
             this.改行設定panel.Controls.Add(this.かっこcheckBox);
@@ -389,30 +389,30 @@ namespace こよみさん
             this.改行設定panel.Size = new System.Drawing.Size(185, 223);
             this.改行設定panel.TabIndex = 16;
             this.改行設定panel.Visible = false;
-            this.改行設定panel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.操作Form_MouseDown);
-            this.改行設定panel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.操作Form_MouseMove);
+            this.改行設定panel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.シンプル操作Form_MouseDown);
+            this.改行設定panel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.シンプル操作Form_MouseMove);
             // 
-            // button2
+            // 全解除button
             // 
-            this.button2.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.button2.Location = new System.Drawing.Point(11, 106);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(54, 95);
-            this.button2.TabIndex = 9;
-            this.button2.Text = "全\r\n\r\n解\r\n\r\n除";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.全解除button.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.全解除button.Location = new System.Drawing.Point(11, 106);
+            this.全解除button.Name = "全解除button";
+            this.全解除button.Size = new System.Drawing.Size(54, 95);
+            this.全解除button.TabIndex = 9;
+            this.全解除button.Text = "全\r\n\r\n解\r\n\r\n除";
+            this.全解除button.UseVisualStyleBackColor = true;
+            this.全解除button.Click += new System.EventHandler(this.全解除button_Click);
             // 
-            // button1
+            // 全選択button
             // 
-            this.button1.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.button1.Location = new System.Drawing.Point(11, 5);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(54, 95);
-            this.button1.TabIndex = 8;
-            this.button1.Text = "全\r\n\r\n選\r\n\r\n択";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.全選択button.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.全選択button.Location = new System.Drawing.Point(11, 5);
+            this.全選択button.Name = "全選択button";
+            this.全選択button.Size = new System.Drawing.Size(54, 95);
+            this.全選択button.TabIndex = 8;
+            this.全選択button.Text = "全\r\n\r\n選\r\n\r\n択";
+            this.全選択button.UseVisualStyleBackColor = true;
+            this.全選択button.Click += new System.EventHandler(this.全選択button_Click);
             // 
             // 余韻checkBox
             // 
@@ -535,28 +535,28 @@ namespace こよみさん
             this.テキスト存在済みエリアpanel.Size = new System.Drawing.Size(189, 445);
             this.テキスト存在済みエリアpanel.TabIndex = 20;
             this.テキスト存在済みエリアpanel.Visible = false;
-            this.テキスト存在済みエリアpanel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.操作Form_MouseDown);
-            this.テキスト存在済みエリアpanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.操作Form_MouseMove);
+            this.テキスト存在済みエリアpanel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.シンプル操作Form_MouseDown);
+            this.テキスト存在済みエリアpanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.シンプル操作Form_MouseMove);
             // 
-            // テキスト開くbutton2
+            // テキスト開くbutton
             // 
-            this.テキスト開くbutton2.Location = new System.Drawing.Point(12, 18);
-            this.テキスト開くbutton2.Name = "テキスト開くbutton2";
-            this.テキスト開くbutton2.Size = new System.Drawing.Size(176, 176);
-            this.テキスト開くbutton2.TabIndex = 21;
-            this.テキスト開くbutton2.Text = "開く";
-            this.テキスト開くbutton2.UseVisualStyleBackColor = true;
-            this.テキスト開くbutton2.Click += new System.EventHandler(this.開くbutton_Click);
+            this.テキスト開くbutton.Location = new System.Drawing.Point(12, 18);
+            this.テキスト開くbutton.Name = "テキスト開くbutton";
+            this.テキスト開くbutton.Size = new System.Drawing.Size(176, 176);
+            this.テキスト開くbutton.TabIndex = 21;
+            this.テキスト開くbutton.Text = "開く";
+            this.テキスト開くbutton.UseVisualStyleBackColor = true;
+            this.テキスト開くbutton.Click += new System.EventHandler(this.開くbutton_Click);
             // 
-            // テキスト貼り付けbutton2
+            // テキスト貼り付けbutton
             // 
-            this.テキスト貼り付けbutton2.Location = new System.Drawing.Point(12, 206);
-            this.テキスト貼り付けbutton2.Name = "テキスト貼り付けbutton2";
-            this.テキスト貼り付けbutton2.Size = new System.Drawing.Size(176, 176);
-            this.テキスト貼り付けbutton2.TabIndex = 22;
-            this.テキスト貼り付けbutton2.Text = "貼り付け";
-            this.テキスト貼り付けbutton2.UseVisualStyleBackColor = true;
-            this.テキスト貼り付けbutton2.Click += new System.EventHandler(this.貼り付けbutton_Click);
+            this.テキスト貼り付けbutton.Location = new System.Drawing.Point(12, 206);
+            this.テキスト貼り付けbutton.Name = "テキスト貼り付けbutton";
+            this.テキスト貼り付けbutton.Size = new System.Drawing.Size(176, 176);
+            this.テキスト貼り付けbutton.TabIndex = 22;
+            this.テキスト貼り付けbutton.Text = "貼り付け";
+            this.テキスト貼り付けbutton.UseVisualStyleBackColor = true;
+            this.テキスト貼り付けbutton.Click += new System.EventHandler(this.貼り付けbutton_Click);
             // 
             // シンプル操作Form
             // 
@@ -564,14 +564,14 @@ namespace こよみさん
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(200, 521);
             this.Controls.Add(this.テキスト存在済みエリアpanel);
-            this.Controls.Add(this.テキスト貼り付けbutton2);
-            this.Controls.Add(this.テキスト開くbutton2);
+            this.Controls.Add(this.テキスト貼り付けbutton);
+            this.Controls.Add(this.テキスト開くbutton);
             this.Controls.Add(this.閉じるbutton);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "シンプル操作Form";
             this.Text = "操作Form";
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.操作Form_MouseDown);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.操作Form_MouseMove);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.シンプル操作Form_MouseDown);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.シンプル操作Form_MouseMove);
             this.改行設定panel.ResumeLayout(false);
             this.改行設定panel.PerformLayout();
             this.テキスト存在済みエリアpanel.ResumeLayout(false);
@@ -587,7 +587,7 @@ namespace こよみさん
         private System.Windows.Forms.Button 閉じるbutton;
         private System.Windows.Forms.Button 改行設定開示button;
         private System.Windows.Forms.Panel 改行設定panel;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button 全選択button;
         private System.Windows.Forms.CheckBox 余韻checkBox;
         private System.Windows.Forms.CheckBox 沈黙checkBox;
         private System.Windows.Forms.CheckBox かっこcheckBox;
@@ -597,10 +597,10 @@ namespace こよみさん
         private System.Windows.Forms.CheckBox 読点checkBox;
         private System.Windows.Forms.CheckBox 句点改行checkBox;
         private System.Windows.Forms.Timer 改行選択timer;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button 全解除button;
         private System.Windows.Forms.Timer timer;
         private System.Windows.Forms.Panel テキスト存在済みエリアpanel;
-        private System.Windows.Forms.Button テキスト開くbutton2;
-        private System.Windows.Forms.Button テキスト貼り付けbutton2;
+        private System.Windows.Forms.Button テキスト開くbutton;
+        private System.Windows.Forms.Button テキスト貼り付けbutton;
     }
 }
