@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using IWshRuntimeLibrary;
 
 namespace こよみさん
 {
@@ -154,8 +153,6 @@ namespace こよみさん
             下読み数B = new int[19];
             下読み数C = new int[19];
             下読み数D = new int[19];
-            string[] データ = Form1.読込基礎データ.Replace("\r\n", "\n").Split('\n');
-
             会話文外敬体 = 0; 会話文外常態 = 0;
             色単語数 = 0;
 
@@ -184,7 +181,7 @@ namespace こよみさん
             for (int idx = 0; idx < 改行数; idx++)
             {
                 文字数 = 下読みデータ[idx].Length;
-                if (下読みデータ[idx].Length > 0 && 下読みデータ[idx][0].ToString() != "「") { 形容詞カウント(下読みデータ[idx]); }
+                if (下読みデータ[idx].Length > 0 && 下読みデータ[idx][0] != '「') { 会話文外文体カウント(下読みデータ[idx]); }
 
                 for (int j = 0; j < 文字数; j += 原稿用紙行)
                 {
@@ -199,7 +196,7 @@ namespace こよみさん
             }
         }
         /// <summary>
-        /// 形容詞カウト
+        /// 形容詞カウント
         /// </summary>
         internal static void 形容詞カウント()
         {
@@ -841,7 +838,7 @@ namespace こよみさん
         /// <summary>
         /// 会話文外の敬体・常態をカウント
         /// </summary>
-        internal static void 形容詞カウント(string 会話文外)
+        internal static void 会話文外文体カウント(string 会話文外)
         {
             会話文外敬体 += CountString(会話文外, "です");
             会話文外敬体 += CountString(会話文外, "でし");
