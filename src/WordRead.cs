@@ -25,7 +25,7 @@ namespace こよみさん
 
                 // Wordファイルを開く
                 object filePath = strPath;
-                wordDoc = (Document)wordApp.Documents.Open(ref filePath, ref m_objOpt,
+                wordDoc = wordApp.Documents.Open(ref filePath, ref m_objOpt,
                                                             ref openReadOnly, ref m_objOpt, ref m_objOpt,
                                                             ref m_objOpt, ref m_objOpt, ref m_objOpt, ref m_objOpt,
                                                             ref m_objOpt, ref m_objOpt, ref m_objOpt, ref m_objOpt,
