@@ -83,7 +83,7 @@ namespace こよみさん
             this.readMeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.twitterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.メニューバー用timer = new System.Windows.Forms.Timer(this.components);
-            this.toolStripMenuItemチュートリアル = new System.Windows.Forms.ToolStripMenuItem();
+            this.チュートリアルToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -101,7 +101,7 @@ namespace こよみさん
             this.その他ToolStripMenuItem,
             this.寄付ToolStripMenuItem,
             this.メールフォームToolStripMenuItem,
-            this.toolStripMenuItemチュートリアル,
+            this.チュートリアルToolStripMenuItem,
             this.readMeToolStripMenuItem,
             this.twitterToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
@@ -619,13 +619,13 @@ namespace こよみさん
             this.メニューバー用timer.Interval = 250;
             this.メニューバー用timer.Tick += new System.EventHandler(this.メニューバー用timer_Tick);
             // 
-            // toolStripMenuItemチュートリアル
+            // チュートリアルToolStripMenuItem
             // 
-            this.toolStripMenuItemチュートリアル.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.toolStripMenuItemチュートリアル.Name = "toolStripMenuItemチュートリアル";
-            this.toolStripMenuItemチュートリアル.Size = new System.Drawing.Size(78, 24);
-            this.toolStripMenuItemチュートリアル.Text = "チュートリアル";
-            this.toolStripMenuItemチュートリアル.Click += new System.EventHandler(this.toolStripMenuItemチュートリアル_Click);
+            this.チュートリアルToolStripMenuItem.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.チュートリアルToolStripMenuItem.Name = "チュートリアルToolStripMenuItem";
+            this.チュートリアルToolStripMenuItem.Size = new System.Drawing.Size(78, 24);
+            this.チュートリアルToolStripMenuItem.Text = "チュートリアル";
+            this.チュートリアルToolStripMenuItem.Click += new System.EventHandler(this.チュートリアルToolStripMenuItem_Click);
             // 
             // トップメニューForm
             // 
@@ -710,6 +710,6 @@ namespace こよみさん
         private System.Windows.Forms.ToolStripMenuItem シンプルモードを使うToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripMenuItem 改行開始ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemチュートリアル;
+        private System.Windows.Forms.ToolStripMenuItem チュートリアルToolStripMenuItem;
     }
 }

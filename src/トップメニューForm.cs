@@ -470,7 +470,7 @@ namespace こよみさん
             }
         }
 
-        private void toolStripMenuItemチュートリアル_Click(object sender, EventArgs e)
+        private void チュートリアルToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form1.メインフォームイベント = "チュートリアル開始";
         }
