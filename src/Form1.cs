@@ -44,6 +44,7 @@ namespace こよみさん
         private 自由単語Form 除外単語フォーム = new 自由単語Form(true);
         private Size 元のサイズ;
         private Size ミニモード前のサイズ = Size.Empty;
+        private Font 仮名フォント;
 
         //Mono の RichTextBox は、字詰めありと一度見たフォントの行を行頭からの幅で測り直し、
         //大きさの違う文字が並ぶ行（仮名拡大・仮名縮小）の位置を誤る。その記録を残さないようにする
@@ -193,8 +194,9 @@ namespace こよみさん
             }
             if (タイプ == 2 || タイプ == 5)
             {
-                //仮名拡大・仮名縮小
-                Font 仮名フォント = new Font(表示richTextBox.Font.FontFamily, 表示richTextBox.Font.Size * (タイプ == 2 ? 1.6f : 0.6f));
+                //仮名拡大・仮名縮小（前の仮名フォントは上で本文を入れ直したので、もう使われていない）
+                仮名フォント?.Dispose();
+                仮名フォント = new Font(表示richTextBox.Font.FontFamily, 表示richTextBox.Font.Size * (タイプ == 2 ? 1.6f : 0.6f));
                 foreach (Match m in Regex.Matches(本文, @"[\p{IsHiragana}\p{IsKatakana}]+"))
                 {
                     表示richTextBox.Select(m.Index, m.Length);

@@ -47,9 +47,10 @@ namespace こよみさん
                     }
                     else
                     {
-                        StreamReader sr = new StreamReader(ファイル名, Encoding.Default);
-                        本文 = sr.ReadToEnd();
-                        sr.Close();
+                        using (StreamReader sr = new StreamReader(ファイル名, Encoding.Default))
+                        {
+                            本文 = sr.ReadToEnd();
+                        }
                     }
                 }
                 catch (Exception ex)
